@@ -63,27 +63,27 @@ namespace ReName
                 // walked.
                 if (rdbAfter.Checked)
                 {
-                    rdbAfter_CheckedChanged(item);
+                    renameAfter(item);
                 }
                 else if (rdbMidAdd.Checked)
                 {
-                    rdbMidAdd_CheckedChanged(item);
+                    renameMidAdd(item);
                 }
                 else if (rdbBeforeSub.Checked)
                 {
-                    rdbBeforeSub_CheckedChanged(item);
+                    renameBeforeSub(item);
                 }
                 else if (rdbAfterSub.Checked)
                 {
-                    rdbAfterSub_CheckedChanged(item);
+                    renameAfterSub(item);
                 }
                 else if (rdbMid.Checked)
                 {
-                    rdbMid_CheckedChanged(item);
+                    renameMid(item);
                 }
                 else if (rdbContainDel.Checked)
                 {
-                    rdbContainDel_CheckedChanged(item);
+                    renameContainDel(item);
                 }
             }
             if (Di.GetDirectories().Length > 0)
@@ -95,7 +95,7 @@ namespace ReName
             }
         }
 
-        private void rdbAfter_CheckedChanged(FileInfo Fi)
+        private void renameAfter(FileInfo Fi)
         {
             // Extension includes the dot, so "a.b.txt" gives "a.b". A file with no extension keeps
             // its whole name.
@@ -104,7 +104,7 @@ namespace ReName
             Fi.MoveTo(Fi.DirectoryName + "\\" + Name + txtAfter.Text.Trim() + Fi.Extension);
         }
 
-        private void rdbMidAdd_CheckedChanged(FileInfo Fi)
+        private void renameMidAdd(FileInfo Fi)
         {
             string Name = Fi.Name.Substring(0, Fi.Name.Length - Fi.Extension.Length);
             int num = Convert.ToInt16(nudMidAdd.Value);
@@ -119,7 +119,7 @@ namespace ReName
 
         }
 
-        private void rdbBeforeSub_CheckedChanged(FileInfo Fi)
+        private void renameBeforeSub(FileInfo Fi)
         {
             string Name = Fi.Name.Substring(0, Fi.Name.Length - Fi.Extension.Length);
             int num = Convert.ToInt16(nudBeforeSub.Value);
@@ -129,7 +129,7 @@ namespace ReName
             Name = Name.Substring(num);
             Fi.MoveTo(Fi.DirectoryName + "\\" + Name + Fi.Extension);
         }
-        private void rdbAfterSub_CheckedChanged(FileInfo Fi)
+        private void renameAfterSub(FileInfo Fi)
         {
             string Name = Fi.Name.Substring(0, Fi.Name.Length - Fi.Extension.Length);
             int num = Convert.ToInt16(nudAfterSub.Value);
@@ -138,7 +138,7 @@ namespace ReName
             Fi.MoveTo(Fi.DirectoryName + "\\" + Name + Fi.Extension);
         }
 
-        private void rdbMid_CheckedChanged(FileInfo Fi)
+        private void renameMid(FileInfo Fi)
         {
             string Name = Fi.Name.Substring(0, Fi.Name.Length - Fi.Extension.Length);
             int num = Convert.ToInt16(nudMid.Value);
@@ -151,7 +151,7 @@ namespace ReName
             Name = str1 + str2;
             Fi.MoveTo(Fi.DirectoryName + "\\" + Name + Fi.Extension);
         }
-        private void rdbContainDel_CheckedChanged(FileInfo Fi)
+        private void renameContainDel(FileInfo Fi)
         {
             string Name = Fi.Name.Substring(0, Fi.Name.Length - Fi.Extension.Length);
             // Replace removes every occurrence. An empty txtContainDel makes Replace throw, which
